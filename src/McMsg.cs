@@ -954,7 +954,7 @@ namespace kControls
                                 // Keys are upper-cased before matching, so "msg_error" and
                                 // "MSG_ERROR" in the file set the same field. Values are stored
                                 // exactly as read.
-                                switch (oKeyValue.Key.ToUpper())
+                                switch (oKeyValue.Key.ToUpperInvariant())
                                 {
                                     #region MSG
                                     case "MSG_ERROR": MSG_ERROR = oKeyValue.Value; break;

@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
+using System.Threading;
 using kControls;
 using Xunit;
 
@@ -39,7 +41,17 @@ namespace kControls.Tests
                 "[Messages]", "NO_SUCH_KEY=x", "MSG_ERROR=Chyba: soubor nelze číst", "msg_warning=Varování",
                 "[Buttons]", "BTN_OK=Potvrdit");
 
-            McMsg.SetLang(sPath);
+            // Under Turkish rules "i".ToUpper() is "İ": the keys must still match.
+            CultureInfo oCulture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR");
+            try
+            {
+                McMsg.SetLang(sPath);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = oCulture;
+            }
 
             Assert.Equal("Chyba: soubor nelze číst", McMsg.MSG_ERROR);
             Assert.Equal("Varování", McMsg.MSG_WARNING);
