@@ -943,11 +943,11 @@ namespace kControls
                     // from any earlier load stay in place.
                     if (File.Exists(sPath))
                     {
-                        kControls.IniFile M = new kControls.IniFile(sPath, true, "Encoding=Unicode");
+                        IniFile oIni = new IniFile(sPath, true, "Encoding=Unicode");
 
                         // Every section is searched, so a key applies whichever section it sits
                         // in. If the same key appears more than once, the last one read wins.
-                        foreach (kControls.IniSection oSec in M.Sections)
+                        foreach (IniSection oSec in oIni.Sections)
                         {
                             foreach (KeyValuePair<string, string> oKeyValue in oSec.Values)
                             {
