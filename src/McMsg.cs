@@ -933,9 +933,9 @@ namespace kControls
                     {
                         // The first module's FullyQualifiedName is the assembly file, so its
                         // directory is the program folder.
-                        string sExp = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
-                        string sCalvidor = Path.Combine(sExp, "Calvidor");
-                        if (!Directory.Exists(sExp)) return;
+                        string sAppDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
+                        string sCalvidor = Path.Combine(sAppDir, "Calvidor");
+                        if (!Directory.Exists(sAppDir)) return;
                         sPath = Path.Combine(sCalvidor, sPath);
                     }
 
@@ -1999,8 +1999,8 @@ namespace kControls
             try
             {
 
-                string sExp = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
-                string strDir = Path.Combine(sExp, "Calvidor");
+                string sAppDir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().GetModules()[0].FullyQualifiedName);
+                string strDir = Path.Combine(sAppDir, "Calvidor");
                 // This returns full paths of files matching "Lng*.ini", and an empty array when
                 // the folder has none. These paths can be passed straight to SetLang.
                 if (Directory.Exists(strDir)) return Directory.GetFiles(strDir, "Lng*.ini");
