@@ -1,5 +1,4 @@
 using System;
-using kControls;
 
 namespace kControls.Example
 {

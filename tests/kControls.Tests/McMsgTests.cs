@@ -3,7 +3,6 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading;
-using kControls;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
